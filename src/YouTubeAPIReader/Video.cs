@@ -1,0 +1,10 @@
+namespace YouTubeAPIReader
+{
+    public class Video
+    {
+        public string Title { get; set; }
+        public string VideoId { get; set; }
+        public string Description { get; set; }
+        public string Link { get; set; }
+    }
+}
