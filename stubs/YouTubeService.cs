@@ -1,5 +1,4 @@
-// Stand-in for the Google.Apis.YouTube.v3 package and the YouTube Data API:
-// a search answers with the asked channel's results in results.json.
+// Stand-in for Google.Apis.YouTube.v3 and the YouTube Data API: results.json, 2 a page.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,12 +28,16 @@ namespace Google.Apis.YouTube.v3
         public class ListRequest
         {
             public string ChannelId { get; set; }
+            public string PageToken { get; set; }
 
             public Task<SearchListResponse> ExecuteAsync()
             {
                 var response = JsonConvert.DeserializeObject<SearchListResponse>(
-                    File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "results.json")));
-                response.Items = response.Items.FindAll(r => r.Snippet.ChannelId == ChannelId);
+                    File.ReadAllText(AppContext.BaseDirectory + "results.json"));
+                var items = response.Items.FindAll(r => r.Snippet.ChannelId == ChannelId);
+                var start = int.Parse(PageToken ?? "0");
+                response.Items = items.GetRange(start, Math.Min(2, items.Count - start));
+                response.NextPageToken = start + 2 < items.Count ? (start + 2).ToString() : null;
                 return Task.FromResult(response);
             }
         }
@@ -45,6 +48,7 @@ namespace Google.Apis.YouTube.v3.Data
 {
     public class SearchListResponse
     {
+        public string NextPageToken { get; set; }
         public List<SearchResult> Items { get; set; }
     }
 

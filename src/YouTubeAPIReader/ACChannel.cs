@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Linq;
 using System.Threading.Tasks;
 using Google.Apis.Services;
 using Google.Apis.YouTube.v3;
@@ -23,6 +24,13 @@ namespace YouTubeAPIReader
             var searchListRequest = youtubeService.Search.List("snippet");
             searchListRequest.ChannelId = channelId;
             SearchListResponse searchListResponse = await searchListRequest.ExecuteAsync();
+            while (searchListResponse.NextPageToken != null)
+            {
+                searchListRequest.PageToken = searchListResponse.NextPageToken;
+                var nextPage = await searchListRequest.ExecuteAsync();
+                nextPage.Items = searchListResponse.Items.Concat(nextPage.Items).ToList();
+                searchListResponse = nextPage;
+            }
             return searchListResponse;
 
         }
