@@ -12,7 +12,7 @@ namespace YouTubeAPIReader
         public static void Main(string[] args)
         {
             ACChannel acChannel = new ACChannel();
-            var channelTask = (acChannel.GetChannelVideos());
+            var channelTask = acChannel.GetChannelVideos();
             channelTask.Wait();
             SearchListResponse s = channelTask.Result;
           
