@@ -1,5 +1,4 @@
 #!/bin/sh
-# The job's test: both pages.
 set -e
 cd "$(dirname "$0")/.."
 out=$(dotnet run --project src/YouTubeAPIReader)

@@ -14,11 +14,11 @@ namespace YouTubeAPIReader
             ACChannel acChannel = new ACChannel();
             var channelTask = acChannel.GetChannelVideos();
             channelTask.Wait();
-            SearchListResponse s = channelTask.Result;
+            SearchListResponse searchListResponse = channelTask.Result;
           
             List<Video> VideoItems = new List<Video>();
             string videoJson;
-            foreach (var searchResult in s.Items)
+            foreach (var searchResult in searchListResponse.Items)
             {
                 string v = searchResult.Id.VideoId;
                 SearchResultSnippet sr = searchResult.Snippet;
